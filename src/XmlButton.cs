@@ -1,0 +1,7 @@
+namespace GUISkinFramework.Controls
+{
+    public class XmlButton : XmlControl
+    {
+        public string NoFocusBackground { get; set; }
+    }
+}

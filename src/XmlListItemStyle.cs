@@ -1,0 +1,6 @@
+namespace GUISkinFramework.Controls
+{
+    public class XmlListItemStyle
+    {
+    }
+}

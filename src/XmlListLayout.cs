@@ -1,0 +1,8 @@
+namespace GUISkinFramework.Controls
+{
+    public enum XmlListLayout
+    {
+        List,
+        CoverFlow
+    }
+}
