@@ -1,0 +1,6 @@
+namespace GUIFramework.GUI.Controls
+{
+    public class GUIAction
+    {
+    }
+}
