@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using System.Windows.Input;
 using GUISkinFramework.Controls;
 
 namespace GUIFramework.GUI.Controls
@@ -8,6 +9,8 @@ namespace GUIFramework.GUI.Controls
     /// </summary>
     public class GUIControl : UserControl
     {
+        #region GUIControl
+
         public GUIControl(int windowId, XmlControl skinXml)
         {
             WindowId = windowId;
@@ -18,6 +21,10 @@ namespace GUIFramework.GUI.Controls
 
         public XmlControl BaseXml { get; }
 
+        #endregion GUIControl
+
+        #region Control
+
         public virtual void CreateControl()
         {
             CreateLayout();
@@ -26,5 +33,19 @@ namespace GUIFramework.GUI.Controls
         public virtual void CreateLayout()
         {
         }
+
+        #endregion Control
+
+        #region ControlEvents
+
+        protected override void OnMouseDown(MouseButtonEventArgs e)
+        {
+            var actionControl = this as IActionControl;
+            if (actionControl != null)
+                actionControl.FireActions();
+            base.OnMouseDown(e);
+        }
+
+        #endregion ControlEvents
     }
 }
