@@ -16,6 +16,7 @@ namespace GUIFramework.GUI.Controls
 
         public GUIList(int windowId, XmlControl skinXml) : base(windowId, skinXml)
         {
+            ListItems = new ObservableCollection<CoverFlowListBoxItem>();
         }
 
         /// <summary>
@@ -28,8 +29,8 @@ namespace GUIFramework.GUI.Controls
         #region Properties
 
         /// <summary>
-        /// The default collection lives in the property metadata, so Clear and Add in Populate act
-        /// on it unless ListItems has been assigned.
+        /// The default collection in the metadata would be shared by every list, so the
+        /// constructor gives each list its own.
         /// </summary>
         public static readonly DependencyProperty ListItemsProperty =
             DependencyProperty.Register(
