@@ -123,13 +123,15 @@ namespace GUIFramework.GUI.Controls
             int i = 0;
 
             // Makes 50 passes over the folder, so the list holds 50 times its file count. An empty
-            // folder gives an empty list, and a missing folder makes GetFiles throw.
+            // or missing folder gives an empty list.
             for (int x = 0; x < 50; x++)
             {
                 // The folder is read again on every pass, so files added meanwhile change later
                 // passes.
-                string[] files = System.IO.Directory.GetFiles(
-                    "C:\\ProgramData\\Team MediaPortal\\MediaPortal\\thumbs\\MovingPictures\\Covers\\Thumbs");
+                string folder = "C:\\ProgramData\\Team MediaPortal\\MediaPortal\\thumbs\\MovingPictures\\Covers\\Thumbs";
+                string[] files = System.IO.Directory.Exists(folder)
+                    ? System.IO.Directory.GetFiles(folder)
+                    : new string[0];
 
                 foreach (var file in files)
                 {
